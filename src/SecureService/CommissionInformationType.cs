@@ -1,0 +1,65 @@
+namespace ExternalApi.Director.SecureService {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.GlobalBettingExchange.com/ExternalAPI/")]
+    public class CommissionInformationType {
+        
+        private decimal grossSettlementAmountField;
+        
+        private bool grossSettlementAmountFieldSpecified;
+        
+        private decimal orderCommissionField;
+        
+        private bool orderCommissionFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal GrossSettlementAmount {
+            get {
+                return this.grossSettlementAmountField;
+            }
+            set {
+                this.grossSettlementAmountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GrossSettlementAmountSpecified {
+            get {
+                return this.grossSettlementAmountFieldSpecified;
+            }
+            set {
+                this.grossSettlementAmountFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal OrderCommission {
+            get {
+                return this.orderCommissionField;
+            }
+            set {
+                this.orderCommissionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OrderCommissionSpecified {
+            get {
+                return this.orderCommissionFieldSpecified;
+            }
+            set {
+                this.orderCommissionFieldSpecified = value;
+            }
+        }
+    }
+}
