@@ -1,6 +1,5 @@
 using System;
 using Common;
-using Betdaq.Api;
 
 namespace ExternalApi.Director
 {

@@ -1,5 +1,3 @@
-using Betdaq.Api;
-
 namespace ExternalApi.Director
 {
     /// <summary>

@@ -20,7 +20,7 @@ namespace ExternalApi.Director.RetailAPICommands.SecureCommands
         /// <param name="username">The username of the customer to perform the action on</param>
         /// <param name="password">The password of the customer to perform the action on</param>
         public SuspendFromTradingCommand(SecureService.SecureService secService, string username, string password)
-            : base("uspendFromTrading", secService, username, password)
+            : base("SuspendFromTrading", secService, username, password)
         {
         }
 
