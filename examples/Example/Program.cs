@@ -50,7 +50,7 @@ namespace Example
                 .AddOrderToOrderList(new BuildOrderRequest().SetSelectionId(selection.Id).SetPolarity(2).SetPrice(3m).SetStake(4m).Order);
             var receipts = place.Execute();
             Console.WriteLine("PlaceOrdersWithReceipt: {0}", place.ReturnCode);
-            foreach (var receipt in receipts.Orders ?? new ExternalApi.Director.SecureService.PlaceOrdersWithReceiptResponseItem[0])
+            foreach (var receipt in receipts.Orders)
             {
                 Console.WriteLine("  order {0}: status {1}, polarity {2}, unmatched stake {3}, sequence {4}",
                     receipt.OrderHandle, receipt.Status, receipt.Polarity, receipt.UnmatchedStake, receipt.SequenceNumber);

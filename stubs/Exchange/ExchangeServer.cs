@@ -114,10 +114,8 @@ namespace Exchange
                 // The listener was closed.
                 return;
             }
-            lock (orders)
-            {
-                Answer(context);
-            }
+            // One call at a time: the next is taken only once this one is answered.
+            Answer(context);
             listener.BeginGetContext(OnContext, null);
         }
 
@@ -589,25 +587,26 @@ namespace Exchange
             return suspended;
         }
 
+        /// <summary>
+        /// The cancelled orders as any of the cancel responses' item types, which share their fields.
+        /// </summary>
+        private static T[] Cancelled<T>(List<OrderState> cancelled) where T : new()
+        {
+            return cancelled.Select(o => Fill(new T(), new Dictionary<string, object>
+            {
+                { "OrderHandle", o.Id }, { "cancelledForSideStake", o.Stake }, { "PunterReferenceNumber", o.PunterReferenceNumber }
+            })).ToArray();
+        }
+
         private ReturnCode CancelOrders(long[] request, SS.CancelOrdersResponse response)
         {
-            response.Orders = Cancel(orders.Where(o => request.Contains(o.Id))).Select(o => new SS.CancelOrdersResponseItem
-            {
-                OrderHandle = o.Id,
-                cancelledForSideStake = o.Stake,
-                PunterReferenceNumber = o.PunterReferenceNumber
-            }).ToArray();
+            response.Orders = Cancelled<SS.CancelOrdersResponseItem>(Cancel(orders.Where(o => request.Contains(o.Id))));
             return ReturnCode.Success;
         }
 
         private ReturnCode CancelAllOrders(SS.CancelAllOrdersRequest request, SS.CancelAllOrdersResponse response)
         {
-            response.Orders = Cancel(orders).Select(o => new SS.CancelAllOrdersResponseItem
-            {
-                OrderHandle = o.Id,
-                cancelledForSideStake = o.Stake,
-                PunterReferenceNumber = o.PunterReferenceNumber
-            }).ToArray();
+            response.Orders = Cancelled<SS.CancelAllOrdersResponseItem>(Cancel(orders));
             return ReturnCode.Success;
         }
 
@@ -617,12 +616,7 @@ namespace Exchange
             {
                 return ReturnCode.MarketDoesNotExist;
             }
-            response.Orders = Cancel(orders.Where(o => request.Contains(o.MarketId))).Select(o => new SS.CancelAllOrdersOnMarketResponseItem
-            {
-                OrderHandle = o.Id,
-                cancelledForSideStake = o.Stake,
-                PunterReferenceNumber = o.PunterReferenceNumber
-            }).ToArray();
+            response.Orders = Cancelled<SS.CancelAllOrdersOnMarketResponseItem>(Cancel(orders.Where(o => request.Contains(o.MarketId))));
             return ReturnCode.Success;
         }
 
