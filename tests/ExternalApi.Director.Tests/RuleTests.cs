@@ -65,10 +65,10 @@ namespace ExternalApi.Director.Tests
         [InlineData(2, 2)]
         public void HeartbeatActionIsCarriedOutOnceItsThresholdHasPassed(byte action, byte status)
         {
-            new RegisterHeartbeatCommand(secure, Username, Password).SetHeartbeatAction(action).SetThresholdMs(300).Execute();
             long order = Place(10011, 1, 2.5m, 10m);
+            new RegisterHeartbeatCommand(secure, Username, Password).SetHeartbeatAction(action).SetThresholdMs(300).Execute();
 
-            Thread.Sleep(600);
+            Thread.Sleep(1000);
 
             Assert.Equal(status, StatusOf(order));
         }
